@@ -11,11 +11,11 @@ public class TransformOffsetter : MonoBehaviour
         pos.y += 2.0f;
         pos.z += 2.0f;
         transform.position = pos;
-        Vector3 pos1;
+        Vector3 cubePos;
         // Find returns the first active object named "Cube"; none found throws here.
-        pos1 = GameObject.Find("Cube").transform.position;
+        cubePos = GameObject.Find("Cube").transform.position;
         // Only x changes, by 3 units; y and z are kept.
-        GameObject.Find("Cube").transform.position = new Vector3(pos1.x + 3.0f, pos1.y, pos1.z);
+        GameObject.Find("Cube").transform.position = new Vector3(cubePos.x + 3.0f, cubePos.y, cubePos.z);
     }
 
     // Update is called once per frame
